@@ -61,6 +61,7 @@ public class U3dCallAndroid {
 
 	public static void showQuests(int quest){
 		if (ChartboostAds.bShowing) return;
+		srMain.Call ("ShowQuests", String.Empty + quest);
 	}
 
 

@@ -26,6 +26,7 @@ public class U3dCallAndroidTests {
 		Assert.Contains (helper + "OpenDownload(com.example.other)", Run (() => U3dCallAndroid.OpenDownload ("com.example.other")));
 		Assert.Contains (helper + "ShowLeaderboardsRequested(12, 1)", Run (() => U3dCallAndroid.ShowLeaderboardsRequested (12, 1)));
 		Assert.Contains (helper + "ShowAchievementsRequested(5)", Run (() => U3dCallAndroid.ShowAchievementsRequested (5)));
+		Assert.Contains (helper + "ShowQuests(3)", Run (() => U3dCallAndroid.showQuests (3)));
 	}
 
 	[Fact]
