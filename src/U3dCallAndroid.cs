@@ -16,11 +16,11 @@ public class U3dCallAndroid {
 	/// created even when the package name does not match.
 	/// </summary>
 	public static bool InitAndCheckPackage() {
-		AndroidJavaClass srcPlayer = new AndroidJavaClass ("com.unity3d.player.UnityPlayer");
-		AndroidJavaObject obj = srcPlayer.GetStatic<AndroidJavaObject> ("currentActivity");
-		srMain = new AndroidJavaObject ("com.d3.game.SrMain", obj);
-		String nameSpace = obj.Call<String> ("getPackageName");
-		return "com.shoot.strike.army.commando.wl".Equals (nameSpace);
+		AndroidJavaClass unityPlayer = new AndroidJavaClass ("com.unity3d.player.UnityPlayer");
+		AndroidJavaObject activity = unityPlayer.GetStatic<AndroidJavaObject> ("currentActivity");
+		srMain = new AndroidJavaObject ("com.d3.game.SrMain", activity);
+		String packageName = activity.Call<String> ("getPackageName");
+		return "com.shoot.strike.army.commando.wl".Equals (packageName);
 	}
 
 	public static void rateGame() {
